@@ -1,0 +1,11 @@
+using Volo.Abp.Settings;
+
+namespace Melteria.Shared.Settings
+{
+    public class sharedSettingDefinitionProvider : SettingDefinitionProvider
+    {
+        public override void Define(ISettingDefinitionContext context)
+        {
+        }
+    }
+}
