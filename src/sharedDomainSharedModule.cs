@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.Shared
+{
+    public class sharedDomainSharedModule : AbpModule
+    {
+
+    }
+}
